@@ -1,0 +1,82 @@
+using System.Reflection;
+using Syncfusion.Windows.PropertyGrid;
+
+using System.Windows.Controls.Primitives;
+using System.Windows.Controls;
+
+namespace WpfApplication4
+{
+   public class ICustomTypeEditors
+    {
+        public ICustomTypeEditors()
+        { }
+
+        /// <summary>
+        /// Editor for int properties. Create picks the choice list by property name, so a property
+        /// named neither TotalSteps nor Steps gets an empty list.
+        /// </summary>
+        public class ComboBoxEditor : ITypeEditor
+        {
+            /// <summary>
+            /// Reassigned on every Create call, so it refers only to the most recently created box.
+            /// </summary>
+            ComboBox TotalStepComboBox;
+
+            public void Attach(PropertyViewItem property, PropertyItem info)
+            { }
+
+            //Initialize the Editor and define the behavior
+            public object Create(PropertyInfo propertyInfo)
+            {
+                //Create a new ComboBox control
+                TotalStepComboBox = new ComboBox();
+
+                //Add items
+                if (propertyInfo.Name == "TotalSteps")
+                {
+                    // Choices 0 to 9 in order, so each item's index equals the number it shows.
+                    TotalStepComboBox.Items.Add("0");
+                    TotalStepComboBox.Items.Add("1");
+                    TotalStepComboBox.Items.Add("2");
+                    TotalStepComboBox.Items.Add("3");
+                    TotalStepComboBox.Items.Add("4");
+                    TotalStepComboBox.Items.Add("5");
+                    TotalStepComboBox.Items.Add("6");
+                    TotalStepComboBox.Items.Add("7");
+                    TotalStepComboBox.Items.Add("8");
+                    TotalStepComboBox.Items.Add("9");
+
+                    // Only TotalSteps starts with a selection; the Steps list opens with none
+                    // selected.
+                    TotalStepComboBox.SelectedIndex = 0;
+                }
+
+                // This name must match the Configuration property exactly; renaming either side
+                // drops these choices.
+                if (propertyInfo.Name == "Steps")
+                {
+                    TotalStepComboBox.Items.Add("0");
+                    TotalStepComboBox.Items.Add("1");
+                    TotalStepComboBox.Items.Add("2");
+                }
+
+                //Subscribe to the event
+                TotalStepComboBox.SelectionChanged += new SelectionChangedEventHandler(ComboBox_SelectionChanged);
+
+
+                //Return the instatnce
+                return TotalStepComboBox;
+            }
+
+            public void Detach(Syncfusion.Windows.PropertyGrid.PropertyViewItem property)
+            {
+            }
+
+            //Handle the event
+            void ComboBox_SelectionChanged(object sender, SelectionChangedEventArgs e)
+            {
+
+            }
+        }
+    }
+}
