@@ -3,6 +3,7 @@ using Syncfusion.Windows.PropertyGrid;
 
 using System.Windows.Controls.Primitives;
 using System.Windows.Controls;
+using System.Windows.Data;
 
 namespace WpfApplication4
 {
@@ -23,7 +24,11 @@ namespace WpfApplication4
             ComboBox TotalStepComboBox;
 
             public void Attach(PropertyViewItem property, PropertyItem info)
-            { }
+            {
+                // The grid calls Attach right after Create, so this is the row's box; each item's
+                // index is the number it shows.
+                TotalStepComboBox.SetBinding(Selector.SelectedIndexProperty, new Binding("Value") { Source = info, Mode = BindingMode.TwoWay });
+            }
 
             //Initialize the Editor and define the behavior
             public object Create(PropertyInfo propertyInfo)
@@ -46,8 +51,7 @@ namespace WpfApplication4
                     TotalStepComboBox.Items.Add("8");
                     TotalStepComboBox.Items.Add("9");
 
-                    // Only TotalSteps starts with a selection; the Steps list opens with none
-                    // selected.
+                    // Attach then selects the property's current value, here and in the Steps list.
                     TotalStepComboBox.SelectedIndex = 0;
                 }
 
