@@ -21,55 +21,55 @@ namespace WpfApplication4
             /// <summary>
             /// Reassigned on every Create call, so it refers only to the most recently created box.
             /// </summary>
-            ComboBox TotalStepComboBox;
+            ComboBox comboBox;
 
             public void Attach(PropertyViewItem property, PropertyItem info)
             {
                 // The grid calls Attach right after Create, so this is the row's box; each item's
                 // index is the number it shows.
-                TotalStepComboBox.SetBinding(Selector.SelectedIndexProperty, new Binding("Value") { Source = info, Mode = BindingMode.TwoWay });
+                comboBox.SetBinding(Selector.SelectedIndexProperty, new Binding("Value") { Source = info, Mode = BindingMode.TwoWay });
             }
 
             //Initialize the Editor and define the behavior
             public object Create(PropertyInfo propertyInfo)
             {
                 //Create a new ComboBox control
-                TotalStepComboBox = new ComboBox();
+                comboBox = new ComboBox();
 
                 //Add items
                 if (propertyInfo.Name == "TotalSteps")
                 {
                     // Choices 0 to 9 in order, so each item's index equals the number it shows.
-                    TotalStepComboBox.Items.Add("0");
-                    TotalStepComboBox.Items.Add("1");
-                    TotalStepComboBox.Items.Add("2");
-                    TotalStepComboBox.Items.Add("3");
-                    TotalStepComboBox.Items.Add("4");
-                    TotalStepComboBox.Items.Add("5");
-                    TotalStepComboBox.Items.Add("6");
-                    TotalStepComboBox.Items.Add("7");
-                    TotalStepComboBox.Items.Add("8");
-                    TotalStepComboBox.Items.Add("9");
+                    comboBox.Items.Add("0");
+                    comboBox.Items.Add("1");
+                    comboBox.Items.Add("2");
+                    comboBox.Items.Add("3");
+                    comboBox.Items.Add("4");
+                    comboBox.Items.Add("5");
+                    comboBox.Items.Add("6");
+                    comboBox.Items.Add("7");
+                    comboBox.Items.Add("8");
+                    comboBox.Items.Add("9");
 
                     // Attach then selects the property's current value, here and in the Steps list.
-                    TotalStepComboBox.SelectedIndex = 0;
+                    comboBox.SelectedIndex = 0;
                 }
 
                 // This name must match the Configuration property exactly; renaming either side
                 // drops these choices.
                 if (propertyInfo.Name == "Steps")
                 {
-                    TotalStepComboBox.Items.Add("0");
-                    TotalStepComboBox.Items.Add("1");
-                    TotalStepComboBox.Items.Add("2");
+                    comboBox.Items.Add("0");
+                    comboBox.Items.Add("1");
+                    comboBox.Items.Add("2");
                 }
 
                 //Subscribe to the event
-                TotalStepComboBox.SelectionChanged += new SelectionChangedEventHandler(ComboBox_SelectionChanged);
+                comboBox.SelectionChanged += new SelectionChangedEventHandler(ComboBox_SelectionChanged);
 
 
                 //Return the instatnce
-                return TotalStepComboBox;
+                return comboBox;
             }
 
             public void Detach(Syncfusion.Windows.PropertyGrid.PropertyViewItem property)
