@@ -72,7 +72,7 @@ namespace WpfApplication4
                 return comboBox;
             }
 
-            public void Detach(Syncfusion.Windows.PropertyGrid.PropertyViewItem property)
+            public void Detach(PropertyViewItem property)
             {
             }
 
