@@ -1,6 +1,6 @@
 namespace WpfApplication4
 {
-    #region 8.2	Property grid Configuration
+    #region Property grid Configuration
     #region Configure list of values to a property
 
     /// <summary>
